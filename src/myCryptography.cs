@@ -20,7 +20,7 @@ namespace Cryptography
                     case 254:
                         break;
                     default:
-                        vByte1 = Convert.ToByte(Convert.ToInt32(vByte1) + 1);
+                        vByte1 = Convert.ToByte(vByte1 + 1);
                         break;
                 }
 
@@ -44,7 +44,7 @@ namespace Cryptography
                     case 254:
                         break;
                     default:
-                        vByte1 = Convert.ToByte(Convert.ToInt32(vByte1) - 1);
+                        vByte1 = Convert.ToByte(vByte1 - 1);
                         break;
                 }
 
